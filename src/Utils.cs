@@ -4,9 +4,6 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 
 public class Utils : MonoBehaviour {
-	public Utils () {
-	}
-
 	public void LoadSceneDelay (string name) {
 		StartCoroutine (LoadSceneDelayCoroutine (name));
 	}
